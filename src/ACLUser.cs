@@ -1,0 +1,64 @@
+namespace SOLVEVAN.RPC.Proxy;
+using System;
+
+using MessagePack;
+using MessagePack.Formatters;
+
+public class ACLUser
+{
+        public int Id; 
+        public int ACLVersion; 
+        public int ACLLastUser; 
+        public DateTime ACLLastDate; 
+        public int AbschreibenUser; 
+        public bool AlwaysOpenFallAkte; 
+        public bool AlwaysOpenFallBasisdaten; 
+        public bool AlwaysOpenFallDiktate; 
+        public bool AlwaysOpenFallDokumente; 
+        public bool AlwaysOpenFallHistory; 
+        public bool AlwaysOpenFallLeistungen; 
+        public bool AlwaysOpenFallMaterial; 
+        public bool AlwaysOpenFallPatient; 
+        public bool BestaetigungBefundung; 
+        public string BrowserXml; 
+        public int ChipToken; 
+        public string Comments; 
+        public string Data; 
+        public int DokumentFontSize; 
+        public string DomainUserName; 
+        public string Email; 
+        public bool EPRDefault; 
+        public int EPRUser; 
+        public string ExterneID; 
+        public string FirstName; 
+        public string FirstNameUnterschrift; 
+        public string Guid; 
+        public string Headquarter_City; 
+        public string Headquarter_Postcode; 
+        public string Headquarter_Street; 
+        public string IDCardGuid; 
+        public string Jobtitel; 
+        public DateTime LastLogin; 
+        public string LastName; 
+        public int LastPick; 
+        public int LoginCounts; 
+        public string LoginDomain; 
+        public DateTime LoginFrom; 
+        public string LoginMultipleState; 
+        public DateTime LoginUntil; 
+        public string NachrichtenJson; 
+        public string Note; 
+        public string Organisation; 
+        public bool PasswordChangeCall; 
+        public DateTime PasswordChanged; 
+        public string PictureData; 
+        public string Pwd; 
+        public string SignatureData; 
+        public int Status; 
+        public string Style; 
+        public string Telephone; 
+        public string Title; 
+        public string UserName; 
+        public bool UseWebBrowser2; 
+        public string XXXPassword; 
+}

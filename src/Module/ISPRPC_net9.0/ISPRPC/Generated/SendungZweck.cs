@@ -1,0 +1,11 @@
+namespace SOLVEVAN.RPC.Proxy
+{
+    public class SendungZweck
+    {
+        public int Id;
+        public int ACLVersion;
+        public string Meaning;
+        public string Schema;
+        public string Value;
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using MessagePack;
+using MessagePack.Formatters;
+
+namespace SOLVEVAN.RPC.Proxy
+{
+    public class TClusterCodeFormatter : IMessagePackFormatter<TClusterCode>
+    {
+        public void Serialize(ref MessagePackWriter writer, TClusterCode value, MessagePackSerializerOptions options)
+        {
+            throw new Exception("serialize of TClusterCode unsupported");
+        }
+
+        public TClusterCode Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        {
+            if (reader.TryReadNil())
+                return null;
+
+            options.Security.DepthStep(ref reader);
+            if (reader.ReadArrayHeader() != 8)
+                throw new Exception();
+            var item1 = reader.ReadInt32();
+            var item2 = reader.ReadInt32();
+            var item3 = reader.ReadInt32();
+            var item4 = DateTime.FromBinary(reader.ReadInt64());
+            var item5 = reader.ReadString();
+            var item6 = reader.ReadString();
+            var item7 = reader.ReadBoolean();
+            var item8 = reader.ReadString();
+            reader.Depth--;
+            return new TClusterCode {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, Meaning = item5, Schema = item6, Unsichtbar = item7, Value = item8};
+        }
+    }
+}

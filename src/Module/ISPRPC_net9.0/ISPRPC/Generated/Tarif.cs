@@ -1,0 +1,17 @@
+using System;
+
+namespace SOLVEVAN.RPC.Proxy
+{
+    public class Tarif
+    {
+        public int Id;
+        public int ACLVersion;
+        public int ACLLastUser;
+        public DateTime ACLLastDate;
+        public DateTime ACLFrom;
+        public DateTime ACLUntil;
+        public string Meaning;
+        public string Schema;
+        public string Value;
+    }
+}

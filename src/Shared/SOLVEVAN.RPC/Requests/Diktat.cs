@@ -1,0 +1,3 @@
+namespace SOLVEVAN.RPC;
+
+public record DiktatCreateRequest(int Fall = 0, int Diktattyp = 0);

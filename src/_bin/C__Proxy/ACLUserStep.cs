@@ -1,0 +1,14 @@
+using MessagePack;
+using MessagePack.Formatters;
+
+namespace SOLVEVAN.RPC.Proxy
+{
+	public class ACLUserStep
+	{
+		public int Id;
+		public int ACLVersion;
+		public string Meaning;
+		public string Schema;
+		public string Value;
+	}
+}

@@ -1,0 +1,4 @@
+namespace SOLVEVAN.RPC;
+
+public record PatientInfoForMDResponse(PatientInfoForMD Patient = null,
+                                       SimilarPatientInfoForMD[] SimilarPatients = null);
