@@ -4,6 +4,6 @@ namespace SOLVEVAN.RPC;
 
 [MessagePackObject]
 public record DiktattypRequest(
-	[property: Key(nameof(Id))]    int    Id    = 0,
-	[property: Key(nameof(Value))] string Value = default
+	[property: Key("Id")]          int    Id    = 0,
+	[property: Key("Value")]       string Value = default
 );

@@ -2,7 +2,7 @@ using MessagePack;
 
 namespace SOLVEVAN.RPC
 {
-    [MessagePackObject]
+    [MessagePackObject(true)]
     public record ISGConnectionRequest(string GoogleSuche = null, string Name = null, string Value = null)
     {
         public static ISGConnectionRequest FromGoogleSuche(string googleSuche, string name, string value) =>

@@ -2,7 +2,7 @@ using MessagePack;
 
 namespace SOLVEVAN.RPC
 {
-    [MessagePackObject]
+    [MessagePackObject(true)]
     public record ISGConnectionResponse(string Name, string Value, string Field, string PatientFormat, string AufnahmeFormat, string AuftragFormat, bool SearchAnrUnmasked, bool SearchAnrMasked, string Hostname, int Port)
     {
     }

@@ -1,4 +1,3 @@
-using SOLVEVAN.RPC.Util;
 using MessagePack;
 
 namespace SOLVEVAN.RPC

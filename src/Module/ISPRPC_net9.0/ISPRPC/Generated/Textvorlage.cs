@@ -18,7 +18,7 @@ namespace SOLVEVAN.RPC.Proxy
         public bool IstJSONExport;
         public bool IstMail;
         public bool IstPostausgang;
-        public bool IstDaldarenExport;
+        public bool IstUnimedExport;
         public bool IstValidierung;
         public bool KompletteKopie;
         public string KopieVorlage;
