@@ -26,4 +26,12 @@ public class BefundungFallTests
     {
         Assert.True(BefundungFall.FristDate_FristNurEinTag(DateTime.Now.AddMinutes(30)));
     }
+
+    [Fact]
+    public void DeadlineOneCalendarDayAway_CountsCalendarDays()
+    {
+        Assert.Equal(-1, BefundungFall.FristDate_AnzahlTage(DateTime.Now.AddDays(-1)));
+        Assert.Equal(-1, BefundungFall.FristDate_AnzahlTage(DateTime.Today.AddTicks(-1)));
+        Assert.Equal(1, BefundungFall.FristDate_AnzahlTage(DateTime.Now.AddDays(1).AddSeconds(-1)));
+    }
 }

@@ -44,10 +44,10 @@ public static class BefundungFall
                 return 100;
             DateTime now = DateTime.Now;
             TimeSpan timeSpan = fristDate - now;
-            if (fristDate.Hour < now.Hour || (fristDate.Minute < now.Minute && fristDate.Hour == now.Hour))
-                return timeSpan.Days + 1;
+            if (fristDate.TimeOfDay < now.TimeOfDay)
+                return (int)Math.Floor(timeSpan.TotalDays) + 1;
             else
-                return timeSpan.Days;
+                return (int)Math.Floor(timeSpan.TotalDays);
         }
 
         public static bool FristDate_FristNurEinTag(DateTime fristDate)
