@@ -33,34 +33,34 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 13) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var num3 = reader.ReadInt32();
-			var dateTime = System.DateTime.FromBinary(reader.ReadInt64());
-			var text = reader.ReadString();
-			var text2 = reader.ReadString();
-			var text3 = reader.ReadString();
-			var text4 = reader.ReadString();
-			var text5 = reader.ReadString();
-			var text6 = reader.ReadString();
-			var num4 = reader.ReadInt32();
-			var text7 = reader.ReadString();
-			var dateTime2 = System.DateTime.FromBinary(reader.ReadInt64());
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var ACLLastUser = reader.ReadInt32();
+			var ACLLastDate = System.DateTime.FromBinary(reader.ReadInt64());
+			var AddPatientID = reader.ReadString();
+			var CaseNr = reader.ReadString();
+			var MessageType = reader.ReadString();
+			var PatientID = reader.ReadString();
+			var PatientName = reader.ReadString();
+			var RemoteIP = reader.ReadString();
+			var RemotePort = reader.ReadInt32();
+			var Sender = reader.ReadString();
+			var Timestamp = System.DateTime.FromBinary(reader.ReadInt64());
 			reader.Depth--;
 			return new HL7Data {
-				Id = num,
-				ACLVersion = num2,
-				ACLLastUser = num3,
-				ACLLastDate = dateTime,
-				AddPatientID = text,
-				CaseNr = text2,
-				MessageType = text3,
-				PatientID = text4,
-				PatientName = text5,
-				RemoteIP = text6,
-				RemotePort = num4,
-				Sender = text7,
-				Timestamp = dateTime2,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				ACLLastUser = ACLLastUser,
+				ACLLastDate = ACLLastDate,
+				AddPatientID = AddPatientID,
+				CaseNr = CaseNr,
+				MessageType = MessageType,
+				PatientID = PatientID,
+				PatientName = PatientName,
+				RemoteIP = RemoteIP,
+				RemotePort = RemotePort,
+				Sender = Sender,
+				Timestamp = Timestamp,
 			};
 		}
 	}

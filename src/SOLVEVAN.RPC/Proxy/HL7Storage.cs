@@ -26,20 +26,20 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 6) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var num3 = reader.ReadInt32();
-			var dateTime = System.DateTime.FromBinary(reader.ReadInt64());
-			var num4 = reader.ReadInt32();
-			var text = reader.ReadString();
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var ACLLastUser = reader.ReadInt32();
+			var ACLLastDate = System.DateTime.FromBinary(reader.ReadInt64());
+			var HL7Data = reader.ReadInt32();
+			var MessagePart = reader.ReadString();
 			reader.Depth--;
 			return new HL7Storage {
-				Id = num,
-				ACLVersion = num2,
-				ACLLastUser = num3,
-				ACLLastDate = dateTime,
-				HL7Data = num4,
-				MessagePart = text,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				ACLLastUser = ACLLastUser,
+				ACLLastDate = ACLLastDate,
+				HL7Data = HL7Data,
+				MessagePart = MessagePart,
 			};
 		}
 	}

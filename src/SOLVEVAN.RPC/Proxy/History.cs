@@ -36,40 +36,40 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 16) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var num3 = reader.ReadInt32();
-			var dateTime = System.DateTime.FromBinary(reader.ReadInt64());
-			var dateTime2 = System.DateTime.FromBinary(reader.ReadInt64());
-			var dateTime3 = System.DateTime.FromBinary(reader.ReadInt64());
-			var num4 = reader.ReadInt32();
-			var text = reader.ReadString();
-			var num5 = reader.ReadInt32();
-			var text2 = reader.ReadString();
-			var num6 = reader.ReadInt32();
-			var text3 = reader.ReadString();
-			var num7 = reader.ReadInt32();
-			var text4 = reader.ReadString();
-			var text5 = reader.ReadString();
-			var dateTime4 = System.DateTime.FromBinary(reader.ReadInt64());
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var ACLLastUser = reader.ReadInt32();
+			var ACLLastDate = System.DateTime.FromBinary(reader.ReadInt64());
+			var ACLFrom = System.DateTime.FromBinary(reader.ReadInt64());
+			var ACLUntil = System.DateTime.FromBinary(reader.ReadInt64());
+			var ActionDescriptor = reader.ReadInt32();
+			var ActionQualifier = reader.ReadString();
+			var Fall = reader.ReadInt32();
+			var Host = reader.ReadString();
+			var ObjectDescriptor = reader.ReadInt32();
+			var ObjectId = reader.ReadString();
+			var Patient = reader.ReadInt32();
+			var Reason = reader.ReadString();
+			var Sender = reader.ReadString();
+			var TimeStamp = System.DateTime.FromBinary(reader.ReadInt64());
 			reader.Depth--;
 			return new History {
-				Id = num,
-				ACLVersion = num2,
-				ACLLastUser = num3,
-				ACLLastDate = dateTime,
-				ACLFrom = dateTime2,
-				ACLUntil = dateTime3,
-				ActionDescriptor = num4,
-				ActionQualifier = text,
-				Fall = num5,
-				Host = text2,
-				ObjectDescriptor = num6,
-				ObjectId = text3,
-				Patient = num7,
-				Reason = text4,
-				Sender = text5,
-				TimeStamp = dateTime4,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				ACLLastUser = ACLLastUser,
+				ACLLastDate = ACLLastDate,
+				ACLFrom = ACLFrom,
+				ACLUntil = ACLUntil,
+				ActionDescriptor = ActionDescriptor,
+				ActionQualifier = ActionQualifier,
+				Fall = Fall,
+				Host = Host,
+				ObjectDescriptor = ObjectDescriptor,
+				ObjectId = ObjectId,
+				Patient = Patient,
+				Reason = Reason,
+				Sender = Sender,
+				TimeStamp = TimeStamp,
 			};
 		}
 	}

@@ -27,22 +27,22 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 7) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var num3 = reader.ReadInt32();
-			var dateTime = System.DateTime.FromBinary(reader.ReadInt64());
-			var text = reader.ReadString();
-			var text2 = reader.ReadString();
-			var text3 = reader.ReadString();
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var ACLLastUser = reader.ReadInt32();
+			var ACLLastDate = System.DateTime.FromBinary(reader.ReadInt64());
+			var Meaning = reader.ReadString();
+			var Schema = reader.ReadString();
+			var Value = reader.ReadString();
 			reader.Depth--;
 			return new ICD10Code {
-				Id = num,
-				ACLVersion = num2,
-				ACLLastUser = num3,
-				ACLLastDate = dateTime,
-				Meaning = text,
-				Schema = text2,
-				Value = text3,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				ACLLastUser = ACLLastUser,
+				ACLLastDate = ACLLastDate,
+				Meaning = Meaning,
+				Schema = Schema,
+				Value = Value,
 			};
 		}
 	}

@@ -29,26 +29,26 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 9) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var num3 = reader.ReadInt32();
-			var dateTime = System.DateTime.FromBinary(reader.ReadInt64());
-			var dateTime2 = System.DateTime.FromBinary(reader.ReadInt64());
-			var dateTime3 = System.DateTime.FromBinary(reader.ReadInt64());
-			var text = reader.ReadString();
-			var text2 = reader.ReadString();
-			var text3 = reader.ReadString();
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var ACLLastUser = reader.ReadInt32();
+			var ACLLastDate = System.DateTime.FromBinary(reader.ReadInt64());
+			var ACLFrom = System.DateTime.FromBinary(reader.ReadInt64());
+			var ACLUntil = System.DateTime.FromBinary(reader.ReadInt64());
+			var Meaning = reader.ReadString();
+			var Schema = reader.ReadString();
+			var Value = reader.ReadString();
 			reader.Depth--;
 			return new IPVorlage {
-				Id = num,
-				ACLVersion = num2,
-				ACLLastUser = num3,
-				ACLLastDate = dateTime,
-				ACLFrom = dateTime2,
-				ACLUntil = dateTime3,
-				Meaning = text,
-				Schema = text2,
-				Value = text3,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				ACLLastUser = ACLLastUser,
+				ACLLastDate = ACLLastDate,
+				ACLFrom = ACLFrom,
+				ACLUntil = ACLUntil,
+				Meaning = Meaning,
+				Schema = Schema,
+				Value = Value,
 			};
 		}
 	}

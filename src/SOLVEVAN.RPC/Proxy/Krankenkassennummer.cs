@@ -28,24 +28,24 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 8) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var flag = reader.ReadBoolean();
-			var flag2 = reader.ReadBoolean();
-			var dateTime = System.DateTime.FromBinary(reader.ReadInt64());
-			var dateTime2 = System.DateTime.FromBinary(reader.ReadInt64());
-			var num3 = reader.ReadInt32();
-			var text = reader.ReadString();
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var AbrechnungsIK = reader.ReadBoolean();
+			var Amtlich = reader.ReadBoolean();
+			var GueltigAb = System.DateTime.FromBinary(reader.ReadInt64());
+			var GueltigBis = System.DateTime.FromBinary(reader.ReadInt64());
+			var Krankenkasse = reader.ReadInt32();
+			var Value = reader.ReadString();
 			reader.Depth--;
 			return new Krankenkassennummer {
-				Id = num,
-				ACLVersion = num2,
-				AbrechnungsIK = flag,
-				Amtlich = flag2,
-				GueltigAb = dateTime,
-				GueltigBis = dateTime2,
-				Krankenkasse = num3,
-				Value = text,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				AbrechnungsIK = AbrechnungsIK,
+				Amtlich = Amtlich,
+				GueltigAb = GueltigAb,
+				GueltigBis = GueltigBis,
+				Krankenkasse = Krankenkasse,
+				Value = Value,
 			};
 		}
 	}

@@ -25,18 +25,18 @@ namespace SOLVEVAN.RPC.Proxy {
 			}
 			options.Security.DepthStep(ref reader);
 			if (reader.ReadArrayHeader() != 5) {throw new System.Exception();}
-			var num = reader.ReadInt32();
-			var num2 = reader.ReadInt32();
-			var text = reader.ReadString();
-			var text2 = reader.ReadString();
-			var text3 = reader.ReadString();
+			var Id = reader.ReadInt32();
+			var ACLVersion = reader.ReadInt32();
+			var Meaning = reader.ReadString();
+			var Schema = reader.ReadString();
+			var Value = reader.ReadString();
 			reader.Depth--;
 			return new Labortyp {
-				Id = num,
-				ACLVersion = num2,
-				Meaning = text,
-				Schema = text2,
-				Value = text3,
+				Id = Id,
+				ACLVersion = ACLVersion,
+				Meaning = Meaning,
+				Schema = Schema,
+				Value = Value,
 			};
 		}
 	}

@@ -19,16 +19,16 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 8)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = reader.ReadInt32();
-            var item6 = reader.ReadInt32();
-            var item7 = reader.ReadInt32();
-            var item8 = reader.ReadInt32();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var Praeparat = reader.ReadInt32();
+            var Probe = reader.ReadInt32();
+            var Procedure = reader.ReadInt32();
+            var Schnitt = reader.ReadInt32();
             reader.Depth--;
-            return new ProcedureMaterial {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, Praeparat = item5, Probe = item6, Procedure = item7, Schnitt = item8};
+            return new ProcedureMaterial {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, Praeparat = Praeparat, Probe = Probe, Procedure = Procedure, Schnitt = Schnitt};
         }
     }
 }

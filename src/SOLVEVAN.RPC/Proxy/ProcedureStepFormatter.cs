@@ -19,23 +19,23 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 15)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = reader.ReadInt32();
-            var item6 = reader.ReadString();
-            var item7 = DateTime.FromBinary(reader.ReadInt64());
-            var item8 = DateTime.FromBinary(reader.ReadInt64());
-            var item9 = reader.ReadString();
-            var item10 = reader.ReadBoolean();
-            var item11 = reader.ReadString();
-            var item12 = reader.ReadInt32();
-            var item13 = reader.ReadInt32();
-            var item14 = reader.ReadString();
-            var item15 = DateTime.FromBinary(reader.ReadInt64());
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var _Status = reader.ReadInt32();
+            var Bemerkung = reader.ReadString();
+            var Endzeit = DateTime.FromBinary(reader.ReadInt64());
+            var Erstellungsdatum = DateTime.FromBinary(reader.ReadInt64());
+            var Faerbungen = reader.ReadString();
+            var IstBeauftragt = reader.ReadBoolean();
+            var Material = reader.ReadString();
+            var Operator = reader.ReadInt32();
+            var Procedure = reader.ReadInt32();
+            var PrototypeId = reader.ReadString();
+            var Startzeit = DateTime.FromBinary(reader.ReadInt64());
             reader.Depth--;
-            return new ProcedureStep {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, _Status = item5, Bemerkung = item6, Endzeit = item7, Erstellungsdatum = item8, Faerbungen = item9, IstBeauftragt = item10, Material = item11, Operator = item12, Procedure = item13, PrototypeId = item14, Startzeit = item15};
+            return new ProcedureStep {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, _Status = _Status, Bemerkung = Bemerkung, Endzeit = Endzeit, Erstellungsdatum = Erstellungsdatum, Faerbungen = Faerbungen, IstBeauftragt = IstBeauftragt, Material = Material, Operator = Operator, Procedure = Procedure, PrototypeId = PrototypeId, Startzeit = Startzeit};
         }
     }
 }

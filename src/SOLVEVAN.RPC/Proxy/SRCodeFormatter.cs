@@ -19,19 +19,19 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 11)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = DateTime.FromBinary(reader.ReadInt64());
-            var item6 = DateTime.FromBinary(reader.ReadInt64());
-            var item7 = reader.ReadString();
-            var item8 = reader.ReadString();
-            var item9 = reader.ReadString();
-            var item10 = reader.ReadString();
-            var item11 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFrom = DateTime.FromBinary(reader.ReadInt64());
+            var ACLUntil = DateTime.FromBinary(reader.ReadInt64());
+            var Empfehlung = reader.ReadString();
+            var Gruppe = reader.ReadString();
+            var Meaning = reader.ReadString();
+            var Schema = reader.ReadString();
+            var Value = reader.ReadString();
             reader.Depth--;
-            return new SRCode {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, ACLFrom = item5, ACLUntil = item6, Empfehlung = item7, Gruppe = item8, Meaning = item9, Schema = item10, Value = item11};
+            return new SRCode {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, ACLFrom = ACLFrom, ACLUntil = ACLUntil, Empfehlung = Empfehlung, Gruppe = Gruppe, Meaning = Meaning, Schema = Schema, Value = Value};
         }
     }
 }

@@ -19,24 +19,24 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 16)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = DateTime.FromBinary(reader.ReadInt64());
-            var item6 = reader.ReadInt32();
-            var item7 = reader.ReadString();
-            var item8 = reader.ReadString();
-            var item9 = reader.ReadInt32();
-            var item10 = reader.ReadString();
-            var item11 = DateTime.FromBinary(reader.ReadInt64());
-            var item12 = DateTime.FromBinary(reader.ReadInt64());
-            var item13 = reader.ReadString();
-            var item14 = reader.ReadBoolean();
-            var item15 = reader.ReadBoolean();
-            var item16 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFirstDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFirstUser = reader.ReadInt32();
+            var Art = reader.ReadString();
+            var Bemerkung = reader.ReadString();
+            var Besitzer = reader.ReadInt32();
+            var FallData = reader.ReadString();
+            var GueltigBis = DateTime.FromBinary(reader.ReadInt64());
+            var GueltigVon = DateTime.FromBinary(reader.ReadInt64());
+            var Guid = reader.ReadString();
+            var PublicRead = reader.ReadBoolean();
+            var PublicWrite = reader.ReadBoolean();
+            var Titel = reader.ReadString();
             reader.Depth--;
-            return new Sammlung {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, ACLFirstDate = item5, ACLFirstUser = item6, Art = item7, Bemerkung = item8, Besitzer = item9, FallData = item10, GueltigBis = item11, GueltigVon = item12, Guid = item13, PublicRead = item14, PublicWrite = item15, Titel = item16};
+            return new Sammlung {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, ACLFirstDate = ACLFirstDate, ACLFirstUser = ACLFirstUser, Art = Art, Bemerkung = Bemerkung, Besitzer = Besitzer, FallData = FallData, GueltigBis = GueltigBis, GueltigVon = GueltigVon, Guid = Guid, PublicRead = PublicRead, PublicWrite = PublicWrite, Titel = Titel};
         }
     }
 }

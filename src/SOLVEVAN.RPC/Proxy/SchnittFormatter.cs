@@ -19,32 +19,32 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 24)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = DateTime.FromBinary(reader.ReadInt64());
-            var item6 = DateTime.FromBinary(reader.ReadInt64());
-            var item7 = reader.ReadString();
-            var item8 = reader.ReadInt32();
-            var item9 = DateTime.FromBinary(reader.ReadInt64());
-            var item10 = reader.ReadString();
-            var item11 = reader.ReadInt32();
-            var item12 = reader.ReadBoolean();
-            var item13 = reader.ReadBoolean();
-            var item14 = reader.ReadBoolean();
-            var item15 = reader.ReadString();
-            var item16 = reader.ReadInt32();
-            var item17 = reader.ReadInt32();
-            var item18 = reader.ReadBoolean();
-            var item19 = reader.ReadInt32();
-            var item20 = reader.ReadInt32();
-            var item21 = reader.ReadInt32();
-            var item22 = reader.ReadString();
-            var item23 = reader.ReadString();
-            var item24 = reader.ReadInt32();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFrom = DateTime.FromBinary(reader.ReadInt64());
+            var ACLUntil = DateTime.FromBinary(reader.ReadInt64());
+            var Bemerkung = reader.ReadString();
+            var Charge = reader.ReadInt32();
+            var Datum = DateTime.FromBinary(reader.ReadInt64());
+            var EntnahmeStatus = reader.ReadString();
+            var Faerbung = reader.ReadInt32();
+            var IstAbrechenbar = reader.ReadBoolean();
+            var IstBeauftragt = reader.ReadBoolean();
+            var IstBiobank = reader.ReadBoolean();
+            var Kassette = reader.ReadString();
+            var Labor = reader.ReadInt32();
+            var Lagerort = reader.ReadInt32();
+            var MitAufstufung = reader.ReadBoolean();
+            var Position = reader.ReadInt32();
+            var Praeparat = reader.ReadInt32();
+            var ProcedureStep = reader.ReadInt32();
+            var RegisterNr = reader.ReadString();
+            var SchnittNr = reader.ReadString();
+            var Status = reader.ReadInt32();
             reader.Depth--;
-            return new Schnitt {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, ACLFrom = item5, ACLUntil = item6, Bemerkung = item7, Charge = item8, Datum = item9, EntnahmeStatus = item10, Faerbung = item11, IstAbrechenbar = item12, IstBeauftragt = item13, IstBiobank = item14, Kassette = item15, Labor = item16, Lagerort = item17, MitAufstufung = item18, Position = item19, Praeparat = item20, ProcedureStep = item21, RegisterNr = item22, SchnittNr = item23, Status = item24};
+            return new Schnitt {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, ACLFrom = ACLFrom, ACLUntil = ACLUntil, Bemerkung = Bemerkung, Charge = Charge, Datum = Datum, EntnahmeStatus = EntnahmeStatus, Faerbung = Faerbung, IstAbrechenbar = IstAbrechenbar, IstBeauftragt = IstBeauftragt, IstBiobank = IstBiobank, Kassette = Kassette, Labor = Labor, Lagerort = Lagerort, MitAufstufung = MitAufstufung, Position = Position, Praeparat = Praeparat, ProcedureStep = ProcedureStep, RegisterNr = RegisterNr, SchnittNr = SchnittNr, Status = Status};
         }
     }
 }

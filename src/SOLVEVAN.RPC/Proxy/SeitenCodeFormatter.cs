@@ -19,15 +19,15 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 7)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = reader.ReadString();
-            var item6 = reader.ReadString();
-            var item7 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var Meaning = reader.ReadString();
+            var Schema = reader.ReadString();
+            var Value = reader.ReadString();
             reader.Depth--;
-            return new SeitenCode {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, Meaning = item5, Schema = item6, Value = item7};
+            return new SeitenCode {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, Meaning = Meaning, Schema = Schema, Value = Value};
         }
     }
 }

@@ -19,24 +19,24 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 16)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = DateTime.FromBinary(reader.ReadInt64());
-            var item6 = DateTime.FromBinary(reader.ReadInt64());
-            var item7 = reader.ReadString();
-            var item8 = reader.ReadString();
-            var item9 = reader.ReadInt32();
-            var item10 = reader.ReadInt32();
-            var item11 = DateTime.FromBinary(reader.ReadInt64());
-            var item12 = DateTime.FromBinary(reader.ReadInt64());
-            var item13 = reader.ReadInt32();
-            var item14 = reader.ReadInt32();
-            var item15 = reader.ReadInt32();
-            var item16 = DateTime.FromBinary(reader.ReadInt64());
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFrom = DateTime.FromBinary(reader.ReadInt64());
+            var ACLUntil = DateTime.FromBinary(reader.ReadInt64());
+            var Adresse = reader.ReadString();
+            var Bemerkung = reader.ReadString();
+            var Fall = reader.ReadInt32();
+            var OrderPlacer = reader.ReadInt32();
+            var Retour = DateTime.FromBinary(reader.ReadInt64());
+            var Ruecksendefrist = DateTime.FromBinary(reader.ReadInt64());
+            var Sendungendstatus = reader.ReadInt32();
+            var SendungZweck = reader.ReadInt32();
+            var VersandMaterial = reader.ReadInt32();
+            var Versandt = DateTime.FromBinary(reader.ReadInt64());
             reader.Depth--;
-            return new Sendung {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, ACLFrom = item5, ACLUntil = item6, Adresse = item7, Bemerkung = item8, Fall = item9, OrderPlacer = item10, Retour = item11, Ruecksendefrist = item12, Sendungendstatus = item13, SendungZweck = item14, VersandMaterial = item15, Versandt = item16};
+            return new Sendung {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, ACLFrom = ACLFrom, ACLUntil = ACLUntil, Adresse = Adresse, Bemerkung = Bemerkung, Fall = Fall, OrderPlacer = OrderPlacer, Retour = Retour, Ruecksendefrist = Ruecksendefrist, Sendungendstatus = Sendungendstatus, SendungZweck = SendungZweck, VersandMaterial = VersandMaterial, Versandt = Versandt};
         }
     }
 }

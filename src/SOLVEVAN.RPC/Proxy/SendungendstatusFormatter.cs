@@ -19,13 +19,13 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 5)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadString();
-            var item4 = reader.ReadString();
-            var item5 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var Meaning = reader.ReadString();
+            var Schema = reader.ReadString();
+            var Value = reader.ReadString();
             reader.Depth--;
-            return new Sendungendstatus {Id = item1, ACLVersion = item2, Meaning = item3, Schema = item4, Value = item5};
+            return new Sendungendstatus {Id = Id, ACLVersion = ACLVersion, Meaning = Meaning, Schema = Schema, Value = Value};
         }
     }
 }

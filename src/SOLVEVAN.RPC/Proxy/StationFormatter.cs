@@ -19,19 +19,19 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 11)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = DateTime.FromBinary(reader.ReadInt64());
-            var item6 = DateTime.FromBinary(reader.ReadInt64());
-            var item7 = reader.ReadInt32();
-            var item8 = reader.ReadString();
-            var item9 = reader.ReadString();
-            var item10 = reader.ReadBoolean();
-            var item11 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFrom = DateTime.FromBinary(reader.ReadInt64());
+            var ACLUntil = DateTime.FromBinary(reader.ReadInt64());
+            var Kostenstelle = reader.ReadInt32();
+            var Meaning = reader.ReadString();
+            var Schema = reader.ReadString();
+            var Unsichtbar = reader.ReadBoolean();
+            var Value = reader.ReadString();
             reader.Depth--;
-            return new Station {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, ACLFrom = item5, ACLUntil = item6, Kostenstelle = item7, Meaning = item8, Schema = item9, Unsichtbar = item10, Value = item11};
+            return new Station {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, ACLFrom = ACLFrom, ACLUntil = ACLUntil, Kostenstelle = Kostenstelle, Meaning = Meaning, Schema = Schema, Unsichtbar = Unsichtbar, Value = Value};
         }
     }
 }

@@ -19,13 +19,13 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 5)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadBoolean();
-            var item4 = reader.ReadString();
-            var item5 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var IsEditable = reader.ReadBoolean();
+            var LinkName = reader.ReadString();
+            var StatusName = reader.ReadString();
             reader.Depth--;
-            return new Status {Id = item1, ACLVersion = item2, IsEditable = item3, LinkName = item4, StatusName = item5};
+            return new Status {Id = Id, ACLVersion = ACLVersion, IsEditable = IsEditable, LinkName = LinkName, StatusName = StatusName};
         }
     }
 }

@@ -19,11 +19,11 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 3)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var Text = reader.ReadString();
             reader.Depth--;
-            return new Stichwort {Id = item1, ACLVersion = item2, Text = item3};
+            return new Stichwort {Id = Id, ACLVersion = ACLVersion, Text = Text};
         }
     }
 }

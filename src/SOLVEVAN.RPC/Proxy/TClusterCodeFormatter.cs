@@ -19,16 +19,16 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 8)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = reader.ReadString();
-            var item6 = reader.ReadString();
-            var item7 = reader.ReadBoolean();
-            var item8 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var Meaning = reader.ReadString();
+            var Schema = reader.ReadString();
+            var Unsichtbar = reader.ReadBoolean();
+            var Value = reader.ReadString();
             reader.Depth--;
-            return new TClusterCode {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, Meaning = item5, Schema = item6, Unsichtbar = item7, Value = item8};
+            return new TClusterCode {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, Meaning = Meaning, Schema = Schema, Unsichtbar = Unsichtbar, Value = Value};
         }
     }
 }

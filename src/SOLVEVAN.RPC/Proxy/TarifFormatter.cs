@@ -19,17 +19,17 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 9)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = DateTime.FromBinary(reader.ReadInt64());
-            var item6 = DateTime.FromBinary(reader.ReadInt64());
-            var item7 = reader.ReadString();
-            var item8 = reader.ReadString();
-            var item9 = reader.ReadString();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var ACLFrom = DateTime.FromBinary(reader.ReadInt64());
+            var ACLUntil = DateTime.FromBinary(reader.ReadInt64());
+            var Meaning = reader.ReadString();
+            var Schema = reader.ReadString();
+            var Value = reader.ReadString();
             reader.Depth--;
-            return new Tarif {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, ACLFrom = item5, ACLUntil = item6, Meaning = item7, Schema = item8, Value = item9};
+            return new Tarif {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, ACLFrom = ACLFrom, ACLUntil = ACLUntil, Meaning = Meaning, Schema = Schema, Value = Value};
         }
     }
 }

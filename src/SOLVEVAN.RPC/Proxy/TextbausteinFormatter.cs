@@ -19,17 +19,17 @@ namespace SOLVEVAN.RPC.Proxy
             options.Security.DepthStep(ref reader);
             if (reader.ReadArrayHeader() != 9)
                 throw new Exception();
-            var item1 = reader.ReadInt32();
-            var item2 = reader.ReadInt32();
-            var item3 = reader.ReadInt32();
-            var item4 = DateTime.FromBinary(reader.ReadInt64());
-            var item5 = reader.ReadInt32();
-            var item6 = reader.ReadString();
-            var item7 = reader.ReadInt32();
-            var item8 = reader.ReadString();
-            var item9 = reader.ReadBoolean();
+            var Id = reader.ReadInt32();
+            var ACLVersion = reader.ReadInt32();
+            var ACLLastUser = reader.ReadInt32();
+            var ACLLastDate = DateTime.FromBinary(reader.ReadInt64());
+            var Position = reader.ReadInt32();
+            var Text = reader.ReadString();
+            var Textvorlage = reader.ReadInt32();
+            var Ueberschrift = reader.ReadString();
+            var UeberschriftFormatIstFett = reader.ReadBoolean();
             reader.Depth--;
-            return new Textbaustein {Id = item1, ACLVersion = item2, ACLLastUser = item3, ACLLastDate = item4, Position = item5, Text = item6, Textvorlage = item7, Ueberschrift = item8, UeberschriftFormatIstFett = item9};
+            return new Textbaustein {Id = Id, ACLVersion = ACLVersion, ACLLastUser = ACLLastUser, ACLLastDate = ACLLastDate, Position = Position, Text = Text, Textvorlage = Textvorlage, Ueberschrift = Ueberschrift, UeberschriftFormatIstFett = UeberschriftFormatIstFett};
         }
     }
 }
