@@ -54,8 +54,7 @@ public static class BefundungFall
         {
             if (fristDate != DateTime.MinValue)
             {
-                int num = FristDate_AnzahlTage(fristDate);
-                if (num < 2)
+                if (FristDate_AnzahlTage(fristDate) < 2)
                     return true;
             }
             return false;
