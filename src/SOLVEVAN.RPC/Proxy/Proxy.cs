@@ -3,7 +3,6 @@ namespace SOLVEVAN.RPC.Proxy;
 using MessagePack; 
 using MessagePack.Formatters;    // für IMessagePackFormatter 
 using System;
-using System.Security.Cryptography;
 
 #region SOLVEVAN-Import
 public class CodierungFormatter : IMessagePackFormatter<Codierung> {
